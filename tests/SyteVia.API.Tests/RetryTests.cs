@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Concurrent;
+using System.ServiceModel;
+using SyteVia.API.Services.Client;
+using SyteVia.API.Services.ClientRetry;
+using SyteVia.API.Services.ClientRetry.Events;
+using SyteVia.API.Types;
+using Xunit;
+
+namespace SyteVia.API.Tests
+{
+  /// <summary>
+  /// The retry rule of the wrappers, against a test's own service that fails on purpose.
+  /// </summary>
+  public class RetryTests
+  {
+    private static readonly TimeSpan EventTimeout = TimeSpan.FromSeconds(30);
+
+    private static T Next<T>(BlockingCollection<T> events)
+    {
+      T e;
+      Assert.True(events.TryTake(out e, EventTimeout), "no Complete event");
+      return e;
+    }
+
+    [Fact]
+    public void FailedFirstAttemptIsRetriedAndReturnsSecondAnswer()
+    {
+      ScriptedDriverService service = new ScriptedDriverService { Failures = 1 };
+      using (ServiceHost host = TestHost.Open(service, typeof(IDriverService), "DriverService"))
+      using (DriverServiceClientRetry client = DriverServiceClientRetry.CreateDriverService())
+      {
+        FileDownload download = client.GetDriverFileDownload("key", "guid-1");
+
+        Assert.Equal("attempt 2", download.FileName);
+        Assert.Equal(2, service.Attempts);
+      }
+    }
+
+    [Fact]
+    public void CallThatKeepsFailingIsAttemptedFourTimesThenThrowsTheFault()
+    {
+      ScriptedDriverService service = new ScriptedDriverService { Failures = int.MaxValue };
+      using (ServiceHost host = TestHost.Open(service, typeof(IDriverService), "DriverService"))
+      using (DriverServiceClientRetry client = DriverServiceClientRetry.CreateDriverService())
+      {
+        FaultException fault = Assert.ThrowsAny<FaultException>(() => client.GetDriverFileDownload("key", "guid-1"));
+
+        Assert.Equal("attempt 4 failed", fault.Message);
+        Assert.Equal(4, service.Attempts);
+
+        // the count was set back: a later call is retried as often again
+        Assert.ThrowsAny<FaultException>(() => client.GetDriverFileDownload("key", "guid-1"));
+        Assert.Equal(8, service.Attempts);
+      }
+    }
+
+    [Fact]
+    public void AsynchronousCallThatKeepsFailingCompletesOnceWithTheErrorAndIsRetriedAgainLater()
+    {
+      ScriptedMiscService service = new ScriptedMiscService { Failures = int.MaxValue };
+      BlockingCollection<GetUserAccountInfoCompleteEventArgs> events = new BlockingCollection<GetUserAccountInfoCompleteEventArgs>();
+      using (ServiceHost host = TestHost.Open(service, typeof(IMiscService), "MiscService"))
+      using (MiscServiceClientRetry client = MiscServiceClientRetry.CreateMiscService())
+      {
+        client.GetUserAccountInfoComplete += (sender, e) => events.Add(e);
+
+        client.StartGetUserAccountInfo("key", "user-1");
+        GetUserAccountInfoCompleteEventArgs first = Next(events);
+        Assert.Equal("attempt 4 failed", first.Error.Message);
+        Assert.Equal(4, service.Attempts);
+
+        client.StartGetUserAccountInfo("key", "user-1");
+        Assert.Equal("attempt 8 failed", Next(events).Error.Message);
+        Assert.Equal(8, service.Attempts);
+        GetUserAccountInfoCompleteEventArgs extra;
+        Assert.False(events.TryTake(out extra, TimeSpan.FromMilliseconds(500)));
+      }
+    }
+  }
+}
