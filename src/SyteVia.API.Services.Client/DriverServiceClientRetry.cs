@@ -666,6 +666,7 @@ namespace SyteVia.API.Services.ClientRetry
 					driverService.GetDriverFileDownloadCompleted += new System.EventHandler<GetDriverFileDownloadCompletedEventArgs>(DriverService_GetDriverFileDownloadCompleted);
 					driverService.GetDriverUpdatesCompleted += new System.EventHandler<GetDriverUpdatesCompletedEventArgs>(DriverService_GetDriverUpdatesCompleted);
 					driverService.GetDriverExactMatchesCompleted += new System.EventHandler<GetDriverExactMatchesCompletedEventArgs>(DriverService_GetDriverExactMatchesCompleted);
+					driverService.GetAlternateDriverUpdatesCompleted += new System.EventHandler<GetAlternateDriverUpdatesCompletedEventArgs>(DriverService_GetAlternateDriverUpdatesCompleted);
 					driverService.GetSoftwareUpdatesCompleted += new System.EventHandler<GetSoftwareUpdatesCompletedEventArgs>(DriverService_GetSoftwareUpdatesCompleted);
 					driverService.GetSoftwareFileDownloadCompleted += new System.EventHandler<GetSoftwareFileDownloadCompletedEventArgs>(DriverService_GetSoftwareFileDownloadCompleted);
 				}
@@ -894,7 +895,7 @@ namespace SyteVia.API.Services.ClientRetry
 		}
 		
 		private delegate MachineDataResponse GetDriverExactMatchesMethod(MachineDataRequest request);
-		private delegate void StartGetDriverExactMatchesMethod(MachineDataRequest request, object userState);
+		private delegate void StartGetDriverExactMatchesMethod(MachineDataRequest request);
 
 		public MachineData GetDriverUpdates(
 			string apiKey,
@@ -2836,9 +2837,9 @@ namespace SyteVia.API.Services.ClientRetry
 
 					Delegate retryMethod = null;
 					if (fireEvent)
-						retryMethod = new StartGetDriverUpdatesMethod(StartGetDriverExactMatches);
+						retryMethod = new StartGetDriverExactMatchesMethod(StartGetDriverExactMatches);
 					else
-						retryMethod = new GetDriverUpdatesMethod(GetDriverExactMatches);
+						retryMethod = new GetDriverExactMatchesMethod(GetDriverExactMatches);
 
 					ServiceCallState scs = (ServiceCallState)userState;
 					ArrayList args = null;

@@ -77,5 +77,46 @@ namespace SyteVia.API.Tests
         Assert.False(events.TryTake(out extra, TimeSpan.FromMilliseconds(500)));
       }
     }
+
+    [Fact]
+    public void StartGetAlternateDriverUpdatesRaisesItsCompleteEventWithTheAnsweredDevice()
+    {
+      ScriptedDriverService service = new ScriptedDriverService();
+      BlockingCollection<GetAlternateDriverUpdatesCompleteEventArgs> events = new BlockingCollection<GetAlternateDriverUpdatesCompleteEventArgs>();
+      using (ServiceHost host = TestHost.Open(service, typeof(IDriverService), "DriverService"))
+      using (DriverServiceClientRetry client = DriverServiceClientRetry.CreateDriverService())
+      {
+        client.GetAlternateDriverUpdatesComplete += (sender, e) => events.Add(e);
+
+        client.StartGetAlternateDriverUpdates("key", new Device { HardwareID = @"PCI\VEN_10DE" }, OperatingSystems.Windows7);
+        GetAlternateDriverUpdatesCompleteEventArgs complete = Next(events);
+
+        Assert.Null(complete.Error);
+        Assert.Equal(@"PCI\VEN_10DE", complete.Result.HardwareID);
+        Assert.Equal("alternate for Windows7", complete.Result.DriverGuid);
+      }
+    }
+
+    [Fact]
+    public void FailedAsynchronousExactMatchesLeaveTheDriverUpdatesRetriesAlone()
+    {
+      ScriptedDriverService service = new ScriptedDriverService { Failures = int.MaxValue };
+      BlockingCollection<GetDriverExactMatchesCompleteEventArgs> exactMatches = new BlockingCollection<GetDriverExactMatchesCompleteEventArgs>();
+      BlockingCollection<GetDriverUpdatesCompleteEventArgs> updates = new BlockingCollection<GetDriverUpdatesCompleteEventArgs>();
+      MachineData machine = new MachineData { Devices = new[] { new Device { HardwareID = @"USB\VID_046D" } } };
+      using (ServiceHost host = TestHost.Open(service, typeof(IDriverService), "DriverService"))
+      using (DriverServiceClientRetry client = DriverServiceClientRetry.CreateDriverService())
+      {
+        client.GetDriverExactMatchesComplete += (sender, e) => exactMatches.Add(e);
+        client.GetDriverUpdatesComplete += (sender, e) => updates.Add(e);
+
+        client.StartGetDriverExactMatches("key", machine);
+        Assert.Equal("attempt 4 failed", Next(exactMatches).Error.Message);
+
+        client.StartGetDriverUpdates("key", machine);
+        Assert.Equal("attempt 8 failed", Next(updates).Error.Message);
+        Assert.Equal(8, service.Attempts);
+      }
+    }
   }
 }
