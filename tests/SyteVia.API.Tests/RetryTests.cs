@@ -14,15 +14,6 @@ namespace SyteVia.API.Tests
   /// </summary>
   public class RetryTests
   {
-    private static readonly TimeSpan EventTimeout = TimeSpan.FromSeconds(30);
-
-    private static T Next<T>(BlockingCollection<T> events)
-    {
-      T e;
-      Assert.True(events.TryTake(out e, EventTimeout), "no Complete event");
-      return e;
-    }
-
     [Fact]
     public void FailedFirstAttemptIsRetriedAndReturnsSecondAnswer()
     {
@@ -66,12 +57,12 @@ namespace SyteVia.API.Tests
         client.GetUserAccountInfoComplete += (sender, e) => events.Add(e);
 
         client.StartGetUserAccountInfo("key", "user-1");
-        GetUserAccountInfoCompleteEventArgs first = Next(events);
+        GetUserAccountInfoCompleteEventArgs first = TestHost.Next(events);
         Assert.Equal("attempt 4 failed", first.Error.Message);
         Assert.Equal(4, service.Attempts);
 
         client.StartGetUserAccountInfo("key", "user-1");
-        Assert.Equal("attempt 8 failed", Next(events).Error.Message);
+        Assert.Equal("attempt 8 failed", TestHost.Next(events).Error.Message);
         Assert.Equal(8, service.Attempts);
         GetUserAccountInfoCompleteEventArgs extra;
         Assert.False(events.TryTake(out extra, TimeSpan.FromMilliseconds(500)));
@@ -89,7 +80,7 @@ namespace SyteVia.API.Tests
         client.GetAlternateDriverUpdatesComplete += (sender, e) => events.Add(e);
 
         client.StartGetAlternateDriverUpdates("key", new Device { HardwareID = @"PCI\VEN_10DE" }, OperatingSystems.Windows7);
-        GetAlternateDriverUpdatesCompleteEventArgs complete = Next(events);
+        GetAlternateDriverUpdatesCompleteEventArgs complete = TestHost.Next(events);
 
         Assert.Null(complete.Error);
         Assert.Equal(@"PCI\VEN_10DE", complete.Result.HardwareID);
@@ -111,10 +102,10 @@ namespace SyteVia.API.Tests
         client.GetDriverUpdatesComplete += (sender, e) => updates.Add(e);
 
         client.StartGetDriverExactMatches("key", machine);
-        Assert.Equal("attempt 4 failed", Next(exactMatches).Error.Message);
+        Assert.Equal("attempt 4 failed", TestHost.Next(exactMatches).Error.Message);
 
         client.StartGetDriverUpdates("key", machine);
-        Assert.Equal("attempt 8 failed", Next(updates).Error.Message);
+        Assert.Equal("attempt 8 failed", TestHost.Next(updates).Error.Message);
         Assert.Equal(8, service.Attempts);
       }
     }

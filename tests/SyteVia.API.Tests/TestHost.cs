@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using Xunit;
@@ -23,6 +24,16 @@ namespace SyteVia.API.Tests
       host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
       host.Open();
       return host;
+    }
+
+    /// <summary>
+    /// Waits for the next Complete event a test collects.
+    /// </summary>
+    public static T Next<T>(BlockingCollection<T> events)
+    {
+      T e;
+      Assert.True(events.TryTake(out e, TimeSpan.FromSeconds(30)), "no Complete event");
+      return e;
     }
   }
 }
