@@ -50,7 +50,7 @@ namespace SyteViaApiStandIn
   {
     public APIMessageResponse ValidateAPIKey(APIMessageRequest request)
     {
-      return new APIMessageResponse { State = Catalog.ApiKeys.Contains(request.ApiKey) ? request.ApiKey : string.Empty };
+      return new APIMessageResponse { State = Catalog.ApiKeys.Contains(request.ApiKey) ? request.ApiKey : null };
     }
 
     public ManufacturerCollectionResponse GetManufacturers(APIMessageRequest request)
@@ -203,7 +203,7 @@ namespace SyteViaApiStandIn
 
     private static APIMessageResponse KnownDriver(IdentifierRequest request)
     {
-      return new APIMessageResponse { State = Catalog.Drivers.Any(d => d.Guid == request.Id) ? request.Id : string.Empty };
+      return new APIMessageResponse { State = Catalog.Drivers.Any(d => d.Guid == request.Id) ? request.Id : null };
     }
 
     /// <summary>

@@ -90,6 +90,8 @@ namespace SyteVia.API.Tests
         Assert.True(drivers.DriverFileDownloadComplete(Key, "9a3e1c2d-0007-4000-8000-000000000007"));
         Assert.False(drivers.DriverFileDownloadStarting(Key, "unknown-guid"));
         Assert.False(drivers.DriverFileDownloadComplete(Key, "unknown-guid"));
+        Assert.False(drivers.DriverFileDownloadStarting(Key, ""));
+        Assert.False(drivers.DriverFileDownloadComplete(Key, ""));
       }
     }
 
@@ -126,7 +128,7 @@ namespace SyteVia.API.Tests
       try
       {
         Assert.Equal(Key, proxy.ValidateAPIKey(new APIMessageRequest(Key)).State);
-        Assert.Equal("", proxy.ValidateAPIKey(new APIMessageRequest("not-a-key")).State);
+        Assert.Null(proxy.ValidateAPIKey(new APIMessageRequest("not-a-key")).State);
       }
       finally
       {
