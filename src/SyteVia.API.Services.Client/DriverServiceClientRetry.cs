@@ -3041,8 +3041,8 @@ namespace SyteVia.API.Services.ClientRetry
 					return null;
 				}
 
-				if (fireEvent && (r != null) && (r.AlternateDriverUpdates != null))
-					OnGetAlternateDriverUpdatesComplete(r.AlternateDriverUpdates.Device, null, cancelled);
+				if (fireEvent)
+					OnGetAlternateDriverUpdatesComplete(((r != null) && (r.AlternateDriverUpdates != null)) ? r.AlternateDriverUpdates.Device : null, null, cancelled);
 
 				if (cancelled)
 					return null;

@@ -65,6 +65,15 @@ namespace SyteVia.API.Tests
 
         Assert.Equal("9a3e1c2d-0002-4000-8000-000000000002", alternate.DriverGuid);
         Assert.Equal("6.14.11.7813", alternate.DriverVersion);
+
+        // a device with no other driver: the asynchronous form completes all the same, with no device
+        BlockingCollection<GetAlternateDriverUpdatesCompleteEventArgs> events = new BlockingCollection<GetAlternateDriverUpdatesCompleteEventArgs>();
+        drivers.GetAlternateDriverUpdatesComplete += (sender, e) => events.Add(e);
+        drivers.StartGetAlternateDriverUpdates(Key, new Device { HardwareID = @"PCI\VEN_8086&DEV_10DE", DriverGuid = "9a3e1c2d-0007-4000-8000-000000000007" });
+        GetAlternateDriverUpdatesCompleteEventArgs complete = TestHost.Next(events);
+
+        Assert.Null(complete.Error);
+        Assert.Null(complete.Result);
       }
     }
 
