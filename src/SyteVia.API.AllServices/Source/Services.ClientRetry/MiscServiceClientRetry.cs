@@ -123,7 +123,7 @@ namespace SyteVia.API.Services.ClientRetry
         do
         {
           nh = (GetWhiteLabelMetaDataCompleteEventHandler)Delegate.Combine(h, value);
-        } while (!ReferenceEquals((h = System.Threading.Interlocked.CompareExchange(ref GetWhiteLabelMetaDataCompleteEvent, nh, h)), h));
+        } while (!ReferenceEquals(h, (h = System.Threading.Interlocked.CompareExchange(ref GetWhiteLabelMetaDataCompleteEvent, nh, h))));
       }
       remove
       {
@@ -132,7 +132,7 @@ namespace SyteVia.API.Services.ClientRetry
         do
         {
           nh = (GetWhiteLabelMetaDataCompleteEventHandler)Delegate.Remove(h, value);
-        } while (!ReferenceEquals((h = System.Threading.Interlocked.CompareExchange(ref GetWhiteLabelMetaDataCompleteEvent, nh, h)), h));
+        } while (!ReferenceEquals(h, (h = System.Threading.Interlocked.CompareExchange(ref GetWhiteLabelMetaDataCompleteEvent, nh, h))));
       }
     }
 
@@ -145,7 +145,7 @@ namespace SyteVia.API.Services.ClientRetry
         do
         {
           nh = (GetUserAccountInfoCompleteEventHandler)Delegate.Combine(h, value);
-        } while (!ReferenceEquals((h = System.Threading.Interlocked.CompareExchange(ref GetUserAccountInfoCompleteEvent, nh, h)), h));
+        } while (!ReferenceEquals(h, (h = System.Threading.Interlocked.CompareExchange(ref GetUserAccountInfoCompleteEvent, nh, h))));
       }
       remove
       {
@@ -154,7 +154,7 @@ namespace SyteVia.API.Services.ClientRetry
         do
         {
           nh = (GetUserAccountInfoCompleteEventHandler)Delegate.Remove(h, value);
-        } while (!ReferenceEquals((h = System.Threading.Interlocked.CompareExchange(ref GetUserAccountInfoCompleteEvent, nh, h)), h));
+        } while (!ReferenceEquals(h, (h = System.Threading.Interlocked.CompareExchange(ref GetUserAccountInfoCompleteEvent, nh, h))));
       }
     }
 
