@@ -10,7 +10,7 @@ namespace SyteViaApiStandIn
   using SyteVia.API.Types;
 
   /// <summary>
-  /// The manufacturer service's synchronous contract, as the client's Reference.cs calls it.
+  /// The manufacturer service's synchronous contract, as the client's IManufacturerServiceClient calls it.
   /// </summary>
   [ServiceContract(Name = "ManufacturerService", Namespace = "http://services.example/manufacturer/v1.0.0")]
   public interface IManufacturerService
