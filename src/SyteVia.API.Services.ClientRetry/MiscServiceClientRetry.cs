@@ -3,7 +3,6 @@ namespace SyteVia.API.Services.ClientRetry
   #region Imports
 
     using System;
-    using System.Collections;
     using SyteVia.API.Common;
     using SyteVia.API.Common.Communication;
     using SyteVia.API.Common.Serialization;
@@ -14,7 +13,6 @@ namespace SyteVia.API.Services.ClientRetry
     using SyteVia.API.Services.Messages;
     using SyteVia.API.Types;
     using System.ServiceModel;
-    using Context  =  System.ServiceModel.OperationContext;
 
   #endregion
   
@@ -22,7 +20,7 @@ namespace SyteVia.API.Services.ClientRetry
   {
     #region Private Variables
 
-    private static Uri localURI;
+    private static Uri miscServiceUri;
     private GetWhiteLabelMetaDataCompleteEventHandler GetWhiteLabelMetaDataCompleteEvent;
     private GetUserAccountInfoCompleteEventHandler GetUserAccountInfoCompleteEvent;
     private MiscServiceClient ClientProxy = null;
@@ -87,12 +85,12 @@ namespace SyteVia.API.Services.ClientRetry
     {
       get
       {
-        if (MiscServiceClientRetry.localURI == null)
+        if (MiscServiceClientRetry.miscServiceUri == null)
         {
-          MiscServiceClientRetry.localURI = CreateMiscServiceProxy(false).ChannelFactory.Endpoint.ListenUri;
+          MiscServiceClientRetry.miscServiceUri = CreateMiscServiceProxy(false).ChannelFactory.Endpoint.ListenUri;
         }
 
-        return MiscServiceClientRetry.localURI;
+        return MiscServiceClientRetry.miscServiceUri;
       }
     }
     public override Uri ProxyUrl
@@ -258,7 +256,7 @@ namespace SyteVia.API.Services.ClientRetry
       }
       catch (Exception ex)
       {
-        result = GetWhiteLabelMetaDataRetryBlock(ex, (WhiteLabelMetaDataResponse)null, (object)state, false, false);
+        result = GetWhiteLabelMetaDataRetryBlock(ex, null, state, false, false);
       }
       return result;
     }
@@ -303,7 +301,7 @@ namespace SyteVia.API.Services.ClientRetry
       }
       catch (Exception ex)
       {
-        GetWhiteLabelMetaDataRetryBlock(ex, (WhiteLabelMetaDataResponse)null, (object)state, false, true);
+        GetWhiteLabelMetaDataRetryBlock(ex, null, state, false, true);
       }
     }
 
@@ -330,7 +328,7 @@ namespace SyteVia.API.Services.ClientRetry
       }
       catch (Exception ex)
       {
-        result = GetUserAccountInfoRetryBlock(ex, (UserAccountInfoResponse)null, (object)state, false, false);
+        result = GetUserAccountInfoRetryBlock(ex, null, state, false, false);
       }
       return result;
     }
@@ -363,7 +361,7 @@ namespace SyteVia.API.Services.ClientRetry
       }
       catch (Exception ex)
       {
-        GetUserAccountInfoRetryBlock(ex, (UserAccountInfoResponse)null, (object)state, false, true);
+        GetUserAccountInfoRetryBlock(ex, null, state, false, true);
       }
 
     }
@@ -431,8 +429,8 @@ namespace SyteVia.API.Services.ClientRetry
       Delegate workMethod = null;
       ApiCommBase.ServiceCallState state = null;
       RetryEventArgs r = null;
-      WhiteLabelMetaData[] results1 = null;
-      WhiteLabelMetaDataResponse cromerrRetVal = null;
+      WhiteLabelMetaData[] whiteLabelMetaData = null;
+      WhiteLabelMetaDataResponse retVal = null;
       try
       {
         if (StopCommStates.ContainsKey("WhiteLabelMetaData"))
@@ -451,15 +449,15 @@ namespace SyteVia.API.Services.ClientRetry
           else
             workMethod = new GetWhiteLabelMetaDataWorkerMethod(GetWhiteLabelMetaData);
           state = (ApiCommBase.ServiceCallState)asyncState;
-          r = OnRetry(workMethod, isAsync, (ArrayList)(state != null ? state.Arguments : null), exception);
+          r = OnRetry(workMethod, isAsync, state != null ? state.Arguments : null, exception);
           if (r != null && r.RetryFunctionCalled == true)
           {
-            cromerrRetVal = (WhiteLabelMetaDataResponse)r.RetryFunctionReturnValue;
+            retVal = (WhiteLabelMetaDataResponse)r.RetryFunctionReturnValue;
           }
           else
           {
             if (isAsync == true)
-              OnGetWhiteLabelMetaDataComplete((WhiteLabelMetaData[])null, exception, true);
+              OnGetWhiteLabelMetaDataComplete(null, exception, true);
             else
               throw exception;
           }
@@ -468,12 +466,12 @@ namespace SyteVia.API.Services.ClientRetry
         {
           if (!isCancelled && (results != null) && (results.WhiteLabelMetaData != null))
           {
-            results1 = results.WhiteLabelMetaData;
+            whiteLabelMetaData = results.WhiteLabelMetaData;
           }
           if (isAsync == true)
-            OnGetWhiteLabelMetaDataComplete(results1, null, isCancelled);
+            OnGetWhiteLabelMetaDataComplete(whiteLabelMetaData, null, isCancelled);
           if (!isCancelled)
-            cromerrRetVal = results;
+            retVal = results;
         }
       }
       catch (Exception ex)
@@ -483,7 +481,7 @@ namespace SyteVia.API.Services.ClientRetry
         else
           ExceptionUtility.PreserveStackTraceAndThrow(ExceptionUtility.GetRealException(ex));
       }
-      return cromerrRetVal;
+      return retVal;
     }
 
     private delegate void StartGetWhiteLabelMetaDataWorkerMethod(WhiteLabelMetaDataRequest msg);
@@ -514,7 +512,7 @@ namespace SyteVia.API.Services.ClientRetry
       Delegate workMethod = null;
       ApiCommBase.ServiceCallState state = null;
       RetryEventArgs r = null;
-      UserAccountInfoResponse cromerrRetVal = null;
+      UserAccountInfoResponse retVal = null;
       try
       {
         if (StopCommStates.ContainsKey("UserAccountInfo"))
@@ -533,15 +531,15 @@ namespace SyteVia.API.Services.ClientRetry
           else
             workMethod = new GetUserAccountInfoWorkerMethod(GetUserAccountInfo);
           state = (ApiCommBase.ServiceCallState)asyncState;
-          r = OnRetry(workMethod, isAsync, (ArrayList)(state != null ? state.Arguments : null), exception);
+          r = OnRetry(workMethod, isAsync, state != null ? state.Arguments : null, exception);
           if (r != null && r.RetryFunctionCalled == true)
           {
-            cromerrRetVal = (UserAccountInfoResponse)r.RetryFunctionReturnValue;
+            retVal = (UserAccountInfoResponse)r.RetryFunctionReturnValue;
           }
           else
           {
             if (isAsync == true)
-              OnGetUserAccountInfoComplete((UserAccountInfoResponse)null, exception, true);
+              OnGetUserAccountInfoComplete(null, exception, true);
             else
               throw exception;
           }
@@ -551,7 +549,7 @@ namespace SyteVia.API.Services.ClientRetry
           if (isAsync == true)
             OnGetUserAccountInfoComplete(results, null, isCancelled);
           if (!isCancelled)
-            cromerrRetVal = results;
+            retVal = results;
         }
       }
       catch (Exception ex)
@@ -561,7 +559,7 @@ namespace SyteVia.API.Services.ClientRetry
         else
           ExceptionUtility.PreserveStackTraceAndThrow(ExceptionUtility.GetRealException(ex));
       }
-      return cromerrRetVal;
+      return retVal;
     }
 
     private delegate void StartGetUserAccountInfoWorkerMethod(APIMessageRequest msg);
