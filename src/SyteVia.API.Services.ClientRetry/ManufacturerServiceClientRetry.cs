@@ -2232,7 +2232,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2322,7 +2322,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2412,7 +2412,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2502,7 +2502,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2592,7 +2592,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2682,7 +2682,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2772,7 +2772,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2862,7 +2862,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
@@ -2952,7 +2952,7 @@ namespace SyteVia.API.Services.ClientRetry
 			
 			try
 			{
-				result = ((ApiMethodCompletedEventArgs)e).Result;
+				result = e.Result;
 			}
 			catch (Exception exception)
 			{
