@@ -698,6 +698,7 @@ namespace SyteVia.API.Services.ClientRetry
 					catch
 					{
 						// try Close and catch/eat any exception
+						driverService.Abort();
 					}
 				}
 

@@ -2217,6 +2217,7 @@ namespace SyteVia.API.Services.ClientRetry
 				}
 				catch
 				{
+					this.proxy.Abort();
 				}
 			}
 			

@@ -398,6 +398,7 @@ namespace SyteVia.API.Services.ClientRetry
         catch
         {
           // ignore exception, because we are disposing this object anyway
+          ClientProxy.Abort();
         }
       }
       ClientProxy = null;
